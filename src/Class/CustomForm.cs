@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace VTool.Class
+{
+    public class CustomForm : Form
+    {
+    }
+}
