@@ -25,7 +25,7 @@ namespace VTool.Forms
         /// <summary>
         /// Records which urea part, if any, was being heated.
         /// </summary>
-        private enum UreaStartHeadFunc
+        private enum UreaStartHeatFunc
         {
             None,
             PumpHeat,
